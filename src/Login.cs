@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace WelteLor
+{
+    /// <summary>
+    /// 程序入口：创建主窗体，供各子窗体作为父窗体使用。
+    /// </summary>
+    public class Login
+    {
+        public static MainForm frm;
+
+        /// <summary>
+        /// 应用程序的主入口点。消息循环不绑定主窗体，退出由 MainForm.Dispose 确认后调用 Application.Exit 结束。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            frm = new MainForm();
+            frm.Show();
+            Application.Run();
+        }
+    }
+}
