@@ -404,7 +404,7 @@ namespace WelteLor
             // menuItem25
             // 
             this.menuItem25.Index = 1;
-            this.menuItem25.Text = "物料分析(@B)";
+            this.menuItem25.Text = "物料分析(&B)";
             this.menuItem25.Click += new System.EventHandler(this.menuItem25_Click);
             // 
             // menuItem3
@@ -940,7 +940,8 @@ namespace WelteLor
         public void menuItem57_Click(object sender, System.EventArgs e)
         {
             //关闭所有窗口
-            for (int i = 0; i < this.MdiChildren.Length; i++)
+            // Walks down from the last child: each Close takes the child out of MdiChildren.
+            for (int i = this.MdiChildren.Length - 1; i >= 0; i--)
             {
                 // Only children with a non-empty Name are closed; a child whose Name is empty
                 // stays open.

@@ -99,5 +99,16 @@ namespace WelteLor.Tests
             frm.dfrm.Controls.OfType<Button>().Single(b => b.Text == "物料分析").PerformClick();
             Assert.IsType<About>(Assert.Single(Children("About")));
         }
+
+        [Fact]
+        public void CloseAllLeavesOnlyTheUnnamedChild()
+        {
+            frm.menuItem23.PerformClick();
+            Form unnamed = new Form();
+            unnamed.MdiParent = frm;
+            unnamed.Show();
+            frm.menuItem57.PerformClick();
+            Assert.Same(unnamed, Assert.Single(frm.MdiChildren));
+        }
     }
 }
