@@ -11,7 +11,7 @@ namespace WelteLor
         public static MainForm frm;
 
         /// <summary>
-        /// 应用程序的主入口点。消息循环不绑定主窗体，退出由 MainForm.Dispose 确认后调用 Application.Exit 结束。
+        /// 应用程序的主入口点。消息循环不绑定主窗体，退出在 MainForm_Closing 确认后由 MainForm.Dispose 调用 Application.Exit 结束。
         /// </summary>
         [STAThread]
         static void Main()

@@ -62,8 +62,8 @@ namespace WelteLor
         /// </summary>
         public System.ComponentModel.Container components = null;
         /// <summary>
-        /// Read here only by Dispose: -1 skips cleanup, 1 closes quietly, and anything else asks
-        /// for confirmation and then exits.
+        /// Read by MainForm_Closing and Dispose: -1 skips cleanup, 1 closes quietly, and anything
+        /// else asks for confirmation and then exits.
         /// </summary>
         public int CStatus = 0;
         #endregion 相关字段 
@@ -140,16 +140,10 @@ namespace WelteLor
         protected override void Dispose( bool disposing )
         {
             // CStatus -1 skips all cleanup, including base.Dispose. A value of 1 disposes without
-            // asking and without ending the application. Any other value asks first and then calls
-            // Application.Exit.
+            // ending the application. Any other value calls Application.Exit; the question was
+            // already asked in MainForm_Closing.
             if (CStatus != -1)
             {
-                if (CStatus != 1)
-                {
-                    // Answering No returns before anything is disposed, so the window stays open.
-                    if (DialogResult.No == MessageBox.Show("确实要退出系统吗", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
-                        return;
-                }     
                 if( disposing )
                 {
                     if (components != null)
@@ -157,13 +151,25 @@ namespace WelteLor
                         components.Dispose();
                     }
                 }
-                // Reached only when the prompt was accepted or skipped.
                 base.Dispose( disposing );
                 // This runs after base.Dispose, so the form is already torn down when the message
                 // loop is told to stop.
                 if (CStatus != 1)
                     Application.Exit();
             }  
+        }
+
+        /// <summary>
+        /// Asks before the main window closes. Answering No cancels the close, so the window and its
+        /// children stay open.
+        /// </summary>
+        private void MainForm_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (CStatus != -1 && CStatus != 1)
+            {
+                if (DialogResult.No == MessageBox.Show("确实要退出系统吗", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+                    e.Cancel = true;
+            }
         }
 
 
@@ -541,6 +547,7 @@ namespace WelteLor
             this.Text = "简易打单软件";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Closing += new System.ComponentModel.CancelEventHandler(this.MainForm_Closing);
             ((System.ComponentModel.ISupportInitialize)(this.statusBarPanel2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.statusBarPanel5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.statusBarPanel1)).EndInit();
@@ -636,8 +643,8 @@ namespace WelteLor
         {
             try
             {
-                System.Drawing.Graphics gi = System.Drawing.Graphics.FromHwnd(this.Controls[base.Controls.Count - 1].Handle);
-                gi.DrawImage(img, 0, 0, base.Controls[base.Controls.Count - 1].Width, base.Controls[base.Controls.Count - 1].Height);
+                using (System.Drawing.Graphics gi = System.Drawing.Graphics.FromHwnd(this.Controls[base.Controls.Count - 1].Handle))
+                    gi.DrawImage(img, 0, 0, base.Controls[base.Controls.Count - 1].Width, base.Controls[base.Controls.Count - 1].Height);
             }
             catch
             {
@@ -742,7 +749,7 @@ namespace WelteLor
         }
 
         /// <summary>
-        /// The exit confirmation lives in Dispose, not in a Closing handler.
+        /// The exit confirmation is asked in MainForm_Closing.
         /// </summary>
         public void menuItem9_Click(object sender, System.EventArgs e)
         {

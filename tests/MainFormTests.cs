@@ -51,6 +51,23 @@ namespace WelteLor.Tests
         [Fact]
         public void ExitDisposesOnlyWhenCleanupIsNotSkipped()
         {
+            // 退出确认框出现后选“否”：主窗体与导航窗体都应保持打开
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "系统提示");
+                if (box != null)
+                {
+                    answer.Stop();
+                    box.DialogResult = DialogResult.No;
+                }
+            };
+            answer.Start();
+            frm.CStatus = 0;
+            frm.menuItem9.PerformClick();
+            Assert.False(frm.IsDisposed);
+            Assert.Same(frm.dfrm, Assert.Single(Children("DetailForm")));
+            Assert.True(frm.menuItem12.Checked);
             frm.CStatus = -1;
             frm.menuItem9.PerformClick();
             Assert.False(frm.IsDisposed);
