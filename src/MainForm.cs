@@ -612,7 +612,7 @@ namespace WelteLor
             int bll = 0;
             for (int i = 0; i < this.MdiChildren.Length; i++)
             {
-                if (this.MdiChildren[i].Name.ToString() == "DetailForm")
+                if (this.MdiChildren[i].Name == "DetailForm")
                 {
                     bll = 1;
                     this.MdiChildren[i].Close();
@@ -661,7 +661,7 @@ namespace WelteLor
             bool mybool = false;
             for (int i = 0; i < this.MdiChildren.Length; i++)
             {
-                if (this.MdiChildren[i].Name.ToString() == sFormName)
+                if (this.MdiChildren[i].Name == sFormName)
                 {
                     // Activate must come before the Close below: it makes this child the
                     // ActiveMdiChild, and that is the window that gets closed.
@@ -927,7 +927,7 @@ namespace WelteLor
                 //正在使用关闭
                 for (int i = 0; i < this.MdiChildren.Length; i++)
                 {
-                    if (this.MdiChildren[i].Name.ToString() == "DetailForm")
+                    if (this.MdiChildren[i].Name == "DetailForm")
                     {
                         this.MdiChildren[i].Close();
                         item.Checked = false;
@@ -952,9 +952,9 @@ namespace WelteLor
             {
                 // Only children with a non-empty Name are closed; a child whose Name is empty
                 // stays open.
-                if (this.MdiChildren[i].Name.ToString() != "")
+                if (this.MdiChildren[i].Name != "")
                 {
-                    ((Form)this.MdiChildren[i]).Close();
+                    this.MdiChildren[i].Close();
                 }
             }
         }
