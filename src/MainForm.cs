@@ -674,8 +674,7 @@ namespace WelteLor
             if (mybool)
             {
                 this.ActiveMdiChild.Close();
-                mybool = false;
-                return mybool;
+                return false;
             }
             else
                 return false;
