@@ -609,12 +609,12 @@ namespace WelteLor
         /// </summary>
         public void PurviewRefresh()
         {
-            int bll = 0;
+            int found = 0;
             for (int i = 0; i < this.MdiChildren.Length; i++)
             {
                 if (this.MdiChildren[i].Name == "DetailForm")
                 {
-                    bll = 1;
+                    found = 1;
                     this.MdiChildren[i].Close();
                     dfrm = new DetailForm();
                     dfrm.Name = "DetailForm";
@@ -622,7 +622,7 @@ namespace WelteLor
                     dfrm.Show();
                 }
             }
-            if (bll == 0)
+            if (found == 0)
             {
                 dfrm = new DetailForm();
                 dfrm.Name = "DetailForm";
@@ -658,7 +658,7 @@ namespace WelteLor
         /// </summary>
         public bool FormIsOpen(string sFormName)
         {
-            bool mybool = false;
+            bool found = false;
             for (int i = 0; i < this.MdiChildren.Length; i++)
             {
                 if (this.MdiChildren[i].Name == sFormName)
@@ -667,11 +667,11 @@ namespace WelteLor
                     // ActiveMdiChild, and that is the window that gets closed.
                     this.MdiChildren[i].Activate(); //调用Form.Activate方法
                     this.MdiChildren[i].WindowState = FormWindowState.Normal;
-                    mybool = true;
+                    found = true;
                     break;
                 }
             }
-            if (mybool)
+            if (found)
             {
                 this.ActiveMdiChild.Close();
                 return false;
