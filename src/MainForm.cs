@@ -562,7 +562,7 @@ namespace WelteLor
             DataColumn dc;
             // Creates twenty tables per array. Only DT gets the "id" and "parentname" string
             // columns; DB and DB2 start with no columns.
-            for (int i = 0; i < 20; i++)
+            for (int i = 0; i < DT.Length; i++)
             {
                 DT[i] = new DataTable();
                 DB[i] = new DataTable();
