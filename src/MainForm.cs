@@ -85,7 +85,7 @@ namespace WelteLor
         public System.Data.DataTable[] DT = new System.Data.DataTable[20];
         public System.Data.DataTable[] DB = new System.Data.DataTable[20];
         public System.Data.DataTable[] DB2 = new System.Data.DataTable[20];
-        public int[] gooodsid = new int[0];
+        public int[] goodsid = new int[0];
         SqlCommand cmd1 = new SqlCommand();
         public string InitYear = "";
         public string dbname = "";
