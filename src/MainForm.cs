@@ -674,10 +674,8 @@ namespace WelteLor
             if (found)
             {
                 this.ActiveMdiChild.Close();
-                return false;
             }
-            else
-                return false;
+            return false;
         }
         #endregion
 
