@@ -65,6 +65,7 @@ namespace WelteLor.Tests
             answer.Start();
             frm.CStatus = 0;
             frm.menuItem9.PerformClick();
+            answer.Dispose();
             Assert.False(frm.IsDisposed);
             Assert.Same(frm.dfrm, Assert.Single(Children("DetailForm")));
             Assert.True(frm.menuItem12.Checked);
